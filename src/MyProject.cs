@@ -106,7 +106,7 @@ namespace My
 				}
 				else if (m_FormBeingCreated.ContainsKey(typeof(TForm)))
 				{
-					throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate", new string[0]));
+					throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate"));
 				}
 				m_FormBeingCreated.Add(typeof(TForm), null);
 				try
@@ -115,7 +115,7 @@ namespace My
 				}
 				catch (global::System.Reflection.TargetInvocationException error) when (RecordError(error) && error.InnerException != null)
 				{
-					string message = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", new string[] { error.InnerException.Message });
+					string message = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", error.InnerException.Message);
 					throw new global::System.InvalidOperationException(message, error.InnerException);
 				}
 				finally
@@ -140,7 +140,7 @@ namespace My
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override bool Equals(object o)
 			{
-				return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+				return base.Equals(o);
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -285,7 +285,7 @@ namespace My
 			[global::System.Diagnostics.DebuggerHidden]
 			public override bool Equals(object o)
 			{
-				return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+				return base.Equals(o);
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
